@@ -1,0 +1,87 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using UglyToad.PdfPig.Content;
+using UglyToad.PdfPig.Core;
+using UglyToad.PdfPig.Fonts.Standard14Fonts;
+using UglyToad.PdfPig.Writer;
+using WindowsApplication1;
+using Xunit;
+
+public class Form1Tests
+{
+    // Writes a PDF with one A4 page for each text given, holding that text.
+    static string MakePdf(params string[] pageTexts)
+    {
+        var builder = new PdfDocumentBuilder();
+        var font = builder.AddStandard14Font(Standard14Font.Helvetica);
+        foreach (string text in pageTexts)
+            builder.AddPage(PageSize.A4).AddText(text, 12, new PdfPoint(72, 720), font);
+        string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pdf");
+        File.WriteAllBytes(path, builder.Build());
+        return path;
+    }
+
+    // Answers the modal dialogs that the next click opens, in turn, as a user would: fills each in and presses its default button.
+    static void Answer(params Action<Form>[] fills)
+    {
+        var timer = new Timer { Interval = 50 };
+        int next = 0;
+        timer.Tick += (sender, e) =>
+        {
+            Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+            if (dialog == null) return;
+            if (next == fills.Length - 1) timer.Stop();
+            fills[next++](dialog);
+            ((IButtonControl)dialog.AcceptButton).PerformClick();
+        };
+        timer.Start();
+    }
+
+
+    // Opens the file with Form1's Open... item, on the Form1 that the program shows, answering the file dialog and any dialog after it.
+    static Form1 Open(string path, params Action<Form>[] after)
+    {
+        Form1 form = WindowsApplication1.My.MyProject.Forms.Form1;
+        form.Show();
+        form.OpenFileDialog1.FileName = path;
+        Answer(new Action<Form>[] { fileDialog => { } }.Concat(after).ToArray());
+        form.OpenToolStripMenuItem.PerformClick();
+        return form;
+    }
+
+    [Fact]
+    public void OpenShowsPageOne()
+    {
+        string path = MakePdf("first page", "second page", "third page");
+        Form1 form = Open(path);
+        Assert.Equal(1, form.PDFViewer1.CurrentPage);
+        Assert.Equal("PDF Viewer - " + Path.GetFileName(path) + " - page 1 of 3", form.Text);
+    }
+
+    [Fact]
+    public void OpenRefusesAFileThatIsNoPdfAndKeepsTheOpenOne()
+    {
+        string good = MakePdf("first page", "second page"), bad = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pdf");
+        File.WriteAllText(bad, "plain text");
+        Open(good);
+        string caption = null;
+        Form1 form = Open(bad, messageBox => caption = messageBox.Text);
+        Assert.Equal("PDF Viewer", caption);
+        Assert.Equal("PDF Viewer - " + Path.GetFileName(good) + " - page 1 of 2", form.Text);
+    }
+
+    [Fact]
+    public void GoToShowsThePageAskedForAndIgnoresOneOutside()
+    {
+        Form1 form = Open(MakePdf("first page", "second page", "third page"));
+        Answer(dialog => ((Dialog1)dialog).TextBox1.Text = "3");
+        form.GoToToolStripMenuItem.PerformClick();
+        Assert.Equal(3, form.PDFViewer1.CurrentPage);
+        Assert.EndsWith(" - page 3 of 3", form.Text);
+        Answer(dialog => ((Dialog1)dialog).TextBox1.Text = "9");
+        form.GoToToolStripMenuItem.PerformClick();
+        Assert.Equal(3, form.PDFViewer1.CurrentPage);
+    }
+}
