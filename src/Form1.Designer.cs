@@ -23,6 +23,9 @@ namespace WindowsApplication1
         [AccessedThroughProperty("GoToToolStripMenuItem")]
         private System.Windows.Forms.ToolStripMenuItem _GoToToolStripMenuItem;
 
+        [AccessedThroughProperty("FindToolStripMenuItem")]
+        private System.Windows.Forms.ToolStripMenuItem _FindToolStripMenuItem;
+
         [AccessedThroughProperty("PDFViewer1")]
         private PDFViewer _PDFViewer1;
 
@@ -58,12 +61,13 @@ namespace WindowsApplication1
             this.MenuStrip1 = new System.Windows.Forms.MenuStrip();
             this.OpenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.GoToToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.FindToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.PDFViewer1 = new PDFViewer();
             this.OpenFileDialog1 = new System.Windows.Forms.OpenFileDialog();
             this.MenuStrip1.SuspendLayout();
             this.SuspendLayout();
             //MenuStrip1
-            this.MenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.OpenToolStripMenuItem, this.GoToToolStripMenuItem });
+            this.MenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.OpenToolStripMenuItem, this.GoToToolStripMenuItem, this.FindToolStripMenuItem });
             this.MenuStrip1.Location = new System.Drawing.Point(0, 0);
             this.MenuStrip1.Name = "MenuStrip1";
             this.MenuStrip1.Size = new System.Drawing.Size(624, 24);
@@ -74,6 +78,9 @@ namespace WindowsApplication1
             //GoToToolStripMenuItem
             this.GoToToolStripMenuItem.Name = "GoToToolStripMenuItem";
             this.GoToToolStripMenuItem.Text = "Go To...";
+            //FindToolStripMenuItem
+            this.FindToolStripMenuItem.Name = "FindToolStripMenuItem";
+            this.FindToolStripMenuItem.Text = "Find...";
             //PDFViewer1
             this.PDFViewer1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.PDFViewer1.Location = new System.Drawing.Point(0, 24);
@@ -130,6 +137,19 @@ namespace WindowsApplication1
             }
         }
 
+        internal virtual System.Windows.Forms.ToolStripMenuItem FindToolStripMenuItem
+        {
+            get { return this._FindToolStripMenuItem; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler eventHandler = FindToolStripMenuItem_Click;
+                if (this._FindToolStripMenuItem != null) this._FindToolStripMenuItem.Click -= eventHandler;
+                this._FindToolStripMenuItem = value;
+                if (this._FindToolStripMenuItem != null) this._FindToolStripMenuItem.Click += eventHandler;
+            }
+        }
+
         internal virtual PDFViewer PDFViewer1
         {
             get { return this._PDFViewer1; }
@@ -158,6 +178,13 @@ namespace WindowsApplication1
         {
             if (My.MyProject.Forms.Dialog1.ShowDialog(this) == DialogResult.OK)
                 this.PDFViewer1.GoToPage(My.MyProject.Forms.Dialog1.PageNumber);
+            this.ShowPage();
+        }
+
+        private void FindToolStripMenuItem_Click(object sender, System.EventArgs e)
+        {
+            if (My.MyProject.Forms.FindDialog.ShowDialog(this) == DialogResult.OK && !this.PDFViewer1.FindText(My.MyProject.Forms.FindDialog.FindText))
+                MessageBox.Show(this, "The text was not found: " + My.MyProject.Forms.FindDialog.FindText, "PDF Viewer");
             this.ShowPage();
         }
 

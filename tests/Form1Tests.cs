@@ -84,4 +84,32 @@ public class Form1Tests
         form.GoToToolStripMenuItem.PerformClick();
         Assert.Equal(3, form.PDFViewer1.CurrentPage);
     }
+
+    [Fact]
+    public void FindGoesOnwardThroughThePagesThenReportsNotFoundAndStartsAgain()
+    {
+        Form1 form = Open(MakePdf("hello world", "nothing here", "Hello again"));
+        void Find(int page, params Action<Form>[] after)
+        {
+            Answer(new Action<Form>[] { dialog => ((FindDialog)dialog).TextBox1.Text = "hello" }.Concat(after).ToArray());
+            form.FindToolStripMenuItem.PerformClick();
+            Assert.Equal(page, form.PDFViewer1.CurrentPage);
+            Assert.EndsWith(" - page " + page + " of 3", form.Text);
+        }
+        Find(1);
+        Find(3);
+        string message = null;
+        Find(3, messageBox => message = messageBox.Text);
+        Assert.Equal("PDF Viewer", message);
+        Find(1);
+    }
+
+    [Fact]
+    public void FindMatchesAPhraseAcrossWordsButNoEmptyText()
+    {
+        Form1 form = Open(MakePdf("one", "we say hello there"));
+        Assert.True(form.PDFViewer1.FindText("SAY hello"));
+        Assert.Equal(2, form.PDFViewer1.CurrentPage);
+        Assert.False(form.PDFViewer1.FindText(""));
+    }
 }

@@ -15,6 +15,8 @@ namespace Viscomsoft.PDFViewer
     {
         private List<Word[]> pageWords = new List<Word[]>();
         private List<SizeF> pageSizes = new List<SizeF>();
+        private int foundPage, findFrom;   // the page of the last match (0: none) and where in its text the next search begins
+        private List<Word> foundWords = new List<Word>();
 
         public PDFViewer()
         {
@@ -45,6 +47,7 @@ namespace Viscomsoft.PDFViewer
             }
             pageWords = words;
             pageSizes = sizes;
+            foundPage = 0;
             GoToPage(1);
             return true;
         }
@@ -54,6 +57,26 @@ namespace Viscomsoft.PDFViewer
             if (page < 1 || page > PageCount) return;
             CurrentPage = page;
             Invalidate();
+        }
+
+        public bool FindText(string text)
+        {
+            foundWords.Clear();
+            for (int page = Math.Max(foundPage, 1); !string.IsNullOrEmpty(text) && page <= PageCount; page++)
+            {
+                Word[] words = pageWords[page - 1];
+                int at = string.Join(" ", words.Select(w => w.Text)).IndexOf(text, foundPage == page ? findFrom : 0, StringComparison.OrdinalIgnoreCase);
+                if (at < 0) continue;
+                for (int i = 0, start = 0; i < words.Length; start += words[i++].Text.Length + 1)
+                    if (start < at + text.Length && start + words[i].Text.Length > at) foundWords.Add(words[i]);
+                foundPage = page;
+                findFrom = at + text.Length;
+                GoToPage(page);
+                return true;
+            }
+            foundPage = 0;
+            Invalidate();
+            return false;
         }
 
         protected override void OnPaint(PaintEventArgs e)
@@ -71,6 +94,9 @@ namespace Viscomsoft.PDFViewer
             g.FillRectangle(Brushes.White, left, top, size.Width * scale, size.Height * scale);
             foreach (Word word in pageWords[page - 1])
             {
+                if (page == foundPage && foundWords.Contains(word))
+                    g.FillRectangle(Brushes.Yellow, left + (float)word.BoundingBox.Left * scale, top + (size.Height - (float)word.BoundingBox.Top) * scale,
+                        (float)word.BoundingBox.Width * scale, (float)word.BoundingBox.Height * scale);
                 float em = Math.Max((float)word.Letters[0].PointSize * scale, 1);
                 // The screen's font is not the page's: a word that comes out wider than its box is drawn smaller.
                 using (var font = new Font(FontFamily.GenericSansSerif, 100, GraphicsUnit.Pixel))
