@@ -26,6 +26,9 @@ namespace WindowsApplication1
         [AccessedThroughProperty("FindToolStripMenuItem")]
         private System.Windows.Forms.ToolStripMenuItem _FindToolStripMenuItem;
 
+        [AccessedThroughProperty("ExportPageToolStripMenuItem")]
+        private System.Windows.Forms.ToolStripMenuItem _ExportPageToolStripMenuItem;
+
         [AccessedThroughProperty("PDFViewer1")]
         private PDFViewer _PDFViewer1;
 
@@ -62,12 +65,13 @@ namespace WindowsApplication1
             this.OpenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.GoToToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.FindToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.ExportPageToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.PDFViewer1 = new PDFViewer();
             this.OpenFileDialog1 = new System.Windows.Forms.OpenFileDialog();
             this.MenuStrip1.SuspendLayout();
             this.SuspendLayout();
             //MenuStrip1
-            this.MenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.OpenToolStripMenuItem, this.GoToToolStripMenuItem, this.FindToolStripMenuItem });
+            this.MenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.OpenToolStripMenuItem, this.GoToToolStripMenuItem, this.FindToolStripMenuItem, this.ExportPageToolStripMenuItem });
             this.MenuStrip1.Location = new System.Drawing.Point(0, 0);
             this.MenuStrip1.Name = "MenuStrip1";
             this.MenuStrip1.Size = new System.Drawing.Size(624, 24);
@@ -81,6 +85,9 @@ namespace WindowsApplication1
             //FindToolStripMenuItem
             this.FindToolStripMenuItem.Name = "FindToolStripMenuItem";
             this.FindToolStripMenuItem.Text = "Find...";
+            //ExportPageToolStripMenuItem
+            this.ExportPageToolStripMenuItem.Name = "ExportPageToolStripMenuItem";
+            this.ExportPageToolStripMenuItem.Text = "Export Page...";
             //PDFViewer1
             this.PDFViewer1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.PDFViewer1.Location = new System.Drawing.Point(0, 24);
@@ -150,6 +157,19 @@ namespace WindowsApplication1
             }
         }
 
+        internal virtual System.Windows.Forms.ToolStripMenuItem ExportPageToolStripMenuItem
+        {
+            get { return this._ExportPageToolStripMenuItem; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler eventHandler = ExportPageToolStripMenuItem_Click;
+                if (this._ExportPageToolStripMenuItem != null) this._ExportPageToolStripMenuItem.Click -= eventHandler;
+                this._ExportPageToolStripMenuItem = value;
+                if (this._ExportPageToolStripMenuItem != null) this._ExportPageToolStripMenuItem.Click += eventHandler;
+            }
+        }
+
         internal virtual PDFViewer PDFViewer1
         {
             get { return this._PDFViewer1; }
@@ -186,6 +206,13 @@ namespace WindowsApplication1
             if (My.MyProject.Forms.FindDialog.ShowDialog(this) == DialogResult.OK && !this.PDFViewer1.FindText(My.MyProject.Forms.FindDialog.FindText))
                 MessageBox.Show(this, "The text was not found: " + My.MyProject.Forms.FindDialog.FindText, "PDF Viewer");
             this.ShowPage();
+        }
+
+        private void ExportPageToolStripMenuItem_Click(object sender, System.EventArgs e)
+        {
+            ExportPage dialog = My.MyProject.Forms.ExportPage;
+            if (dialog.ShowDialog(this) == DialogResult.OK && !this.PDFViewer1.ExportPageToImage(dialog.PageNumber, dialog.FileName))
+                MessageBox.Show(this, "The page could not be exported: page " + Conversions.ToString(dialog.PageNumber) + " to " + dialog.FileName, "PDF Viewer");
         }
 
         private void ShowPage()

@@ -1,4 +1,6 @@
 using System;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -111,5 +113,39 @@ public class Form1Tests
         Assert.True(form.PDFViewer1.FindText("SAY hello"));
         Assert.Equal(2, form.PDFViewer1.CurrentPage);
         Assert.False(form.PDFViewer1.FindText(""));
+    }
+
+    static void Export(Form1 form, string page, string fileName, params Action<Form>[] after)
+    {
+        Answer(new Action<Form>[] { dialog => { ((ExportPage)dialog).TextBox1.Text = page; ((ExportPage)dialog).TextBox2.Text = fileName; } }.Concat(after).ToArray());
+        form.ExportPageToolStripMenuItem.PerformClick();
+    }
+
+    [Fact]
+    public void ExportPageWritesTheImageOfThatPage()
+    {
+        Form1 form = Open(MakePdf("first page", "second page", "third page"));
+        string png = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".png");
+        Export(form, "2", png);
+        using (var image = new Bitmap(png))
+        {
+            Assert.Equal(ImageFormat.Png, image.RawFormat);
+            Assert.Equal(new Size(595, 842), image.Size);
+            // the words stand 72 points from the left and 720 from the bottom
+            Assert.Contains(Enumerable.Range(72, 40), x => image.GetPixel(x, 842 - 722).GetBrightness() < 0.5);
+        }
+    }
+
+    [Fact]
+    public void ExportPageRefusesAPageOutsideOrNoFileName()
+    {
+        Form1 form = Open(MakePdf("first page"));
+        string png = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".png"), message = null;
+        Export(form, "7", png, messageBox => message = messageBox.Text);
+        Assert.Equal("PDF Viewer", message);
+        Assert.False(File.Exists(png));
+        message = null;
+        Export(form, "1", "", messageBox => message = messageBox.Text);
+        Assert.Equal("PDF Viewer", message);
     }
 }

@@ -4,6 +4,8 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using UglyToad.PdfPig;
@@ -77,6 +79,23 @@ namespace Viscomsoft.PDFViewer
             foundPage = 0;
             Invalidate();
             return false;
+        }
+
+        public bool ExportPageToImage(int page, string fileName)
+        {
+            if (page < 1 || page > PageCount || string.IsNullOrEmpty(fileName)) return false;
+            SizeF size = pageSizes[page - 1];
+            using (var image = new Bitmap((int)Math.Ceiling(size.Width), (int)Math.Ceiling(size.Height)))
+            {
+                using (Graphics g = Graphics.FromImage(image))
+                {
+                    g.Clear(Color.White);
+                    DrawPage(g, page, new Rectangle(Point.Empty, image.Size));
+                }
+                string extension = Path.GetExtension(fileName).ToLowerInvariant();
+                image.Save(fileName, extension == ".jpg" || extension == ".jpeg" ? ImageFormat.Jpeg : extension == ".bmp" ? ImageFormat.Bmp : ImageFormat.Png);
+            }
+            return true;
         }
 
         protected override void OnPaint(PaintEventArgs e)
