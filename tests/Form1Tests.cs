@@ -26,8 +26,9 @@ public class Form1Tests
     }
 
     // Answers the modal dialogs that the next click opens, in turn, as a user would: fills each in and presses its default button.
-    static void Answer(params Action<Form>[] fills)
+    static void Answer(Action<Form> first, params Action<Form>[] after)
     {
+        Action<Form>[] fills = new[] { first }.Concat(after).ToArray();
         var timer = new Timer { Interval = 50 };
         int next = 0;
         timer.Tick += (sender, e) =>
@@ -41,14 +42,13 @@ public class Form1Tests
         timer.Start();
     }
 
-
     // Opens the file with Form1's Open... item, on the Form1 that the program shows, answering the file dialog and any dialog after it.
     static Form1 Open(string path, params Action<Form>[] after)
     {
         Form1 form = WindowsApplication1.My.MyProject.Forms.Form1;
         form.Show();
         form.OpenFileDialog1.FileName = path;
-        Answer(new Action<Form>[] { fileDialog => { } }.Concat(after).ToArray());
+        Answer(fileDialog => { }, after);
         form.OpenToolStripMenuItem.PerformClick();
         return form;
     }
@@ -93,7 +93,7 @@ public class Form1Tests
         Form1 form = Open(MakePdf("hello world", "nothing here", "Hello again"));
         void Find(int page, params Action<Form>[] after)
         {
-            Answer(new Action<Form>[] { dialog => ((FindDialog)dialog).TextBox1.Text = "hello" }.Concat(after).ToArray());
+            Answer(dialog => ((FindDialog)dialog).TextBox1.Text = "hello", after);
             form.FindToolStripMenuItem.PerformClick();
             Assert.Equal(page, form.PDFViewer1.CurrentPage);
             Assert.EndsWith(" - page " + page + " of 3", form.Text);
@@ -117,7 +117,7 @@ public class Form1Tests
 
     static void Export(Form1 form, string page, string fileName, params Action<Form>[] after)
     {
-        Answer(new Action<Form>[] { dialog => { ((ExportPage)dialog).TextBox1.Text = page; ((ExportPage)dialog).TextBox2.Text = fileName; } }.Concat(after).ToArray());
+        Answer(dialog => { ((ExportPage)dialog).TextBox1.Text = page; ((ExportPage)dialog).TextBox2.Text = fileName; }, after);
         form.ExportPageToolStripMenuItem.PerformClick();
     }
 
