@@ -195,8 +195,16 @@ namespace WindowsApplication1
         }
         private void OK_Button_Click(object sender, System.EventArgs e)
         {
+            try
+            {
+                this.PageNumber = Conversions.ToInteger(this.TextBox1.Text);
+            }
+            catch (Exception ex) when (ex is InvalidCastException || ex is OverflowException)
+            {
+                MessageBox.Show(this, "Enter a page number.", this.Text);
+                return;
+            }
             this.DialogResult = DialogResult.OK;
-            this.PageNumber = Conversions.ToInteger(this.TextBox1.Text);
             this.Close();
         }
 

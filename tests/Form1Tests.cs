@@ -25,7 +25,7 @@ public class Form1Tests
         return path;
     }
 
-    // Answers the modal dialogs that the next click opens, in turn, as a user would: fills each in and presses its default button.
+    // Answers the modal dialogs that the next click opens, in turn, as a user would: fills each in and presses its default button once the tick is over.
     static void Answer(Action<Form> first, params Action<Form>[] after)
     {
         Action<Form>[] fills = new[] { first }.Concat(after).ToArray();
@@ -37,7 +37,7 @@ public class Form1Tests
             if (dialog == null) return;
             if (next == fills.Length - 1) timer.Stop();
             fills[next++](dialog);
-            ((IButtonControl)dialog.AcceptButton).PerformClick();
+            dialog.BeginInvoke(new Action(((IButtonControl)dialog.AcceptButton).PerformClick));
         };
         timer.Start();
     }
@@ -75,7 +75,7 @@ public class Form1Tests
     }
 
     [Fact]
-    public void GoToShowsThePageAskedForAndIgnoresOneOutside()
+    public void GoToShowsThePageAskedForIgnoresOneOutsideAndAsksAgainForNoNumber()
     {
         Form1 form = Open(MakePdf("first page", "second page", "third page"));
         Answer(dialog => ((Dialog1)dialog).TextBox1.Text = "3");
@@ -85,6 +85,11 @@ public class Form1Tests
         Answer(dialog => ((Dialog1)dialog).TextBox1.Text = "9");
         form.GoToToolStripMenuItem.PerformClick();
         Assert.Equal(3, form.PDFViewer1.CurrentPage);
+        string message = null;
+        Answer(dialog => ((Dialog1)dialog).TextBox1.Text = "abc", messageBox => message = messageBox.Text, dialog => ((Dialog1)dialog).TextBox1.Text = "2");
+        form.GoToToolStripMenuItem.PerformClick();
+        Assert.Equal("GoTo", message);
+        Assert.Equal(2, form.PDFViewer1.CurrentPage);
     }
 
     [Fact]
@@ -137,7 +142,7 @@ public class Form1Tests
     }
 
     [Fact]
-    public void ExportPageRefusesAPageOutsideOrNoFileName()
+    public void ExportPageRefusesAPageOutsideOrNoFileNameAndAsksAgainForNoNumber()
     {
         Form1 form = Open(MakePdf("first page"));
         string png = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".png"), message = null;
@@ -147,5 +152,8 @@ public class Form1Tests
         message = null;
         Export(form, "1", "", messageBox => message = messageBox.Text);
         Assert.Equal("PDF Viewer", message);
+        Export(form, "", png, messageBox => message = messageBox.Text, dialog => ((ExportPage)dialog).TextBox1.Text = "1");
+        Assert.Equal("Export Page", message);
+        Assert.True(File.Exists(png));
     }
 }
