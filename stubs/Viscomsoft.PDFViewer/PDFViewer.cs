@@ -111,6 +111,7 @@ namespace Viscomsoft.PDFViewer
             float scale = Math.Min(bounds.Width / size.Width, bounds.Height / size.Height);
             float left = bounds.X + (bounds.Width - size.Width * scale) / 2, top = bounds.Y + (bounds.Height - size.Height * scale) / 2;
             g.FillRectangle(Brushes.White, left, top, size.Width * scale, size.Height * scale);
+            using (var measureFont = new Font(FontFamily.GenericSansSerif, 100, GraphicsUnit.Pixel))
             foreach (Word word in pageWords[page - 1])
             {
                 if (page == foundPage && foundWords.Contains(word))
@@ -118,8 +119,7 @@ namespace Viscomsoft.PDFViewer
                         (float)word.BoundingBox.Width * scale, (float)word.BoundingBox.Height * scale);
                 float em = Math.Max((float)word.Letters[0].PointSize * scale, 1);
                 // The screen's font is not the page's: a word that comes out wider than its box is drawn smaller.
-                using (var font = new Font(FontFamily.GenericSansSerif, 100, GraphicsUnit.Pixel))
-                    em = Math.Max(Math.Min(em, (float)word.BoundingBox.Width * scale * 100 / g.MeasureString(word.Text, font, PointF.Empty, StringFormat.GenericTypographic).Width), 1);
+                em = Math.Max(Math.Min(em, (float)word.BoundingBox.Width * scale * 100 / g.MeasureString(word.Text, measureFont, PointF.Empty, StringFormat.GenericTypographic).Width), 1);
                 using (var font = new Font(FontFamily.GenericSansSerif, em, GraphicsUnit.Pixel))
                     g.DrawString(word.Text, font, Brushes.Black, left + (float)word.BoundingBox.Left * scale, top + (size.Height - (float)word.Letters[0].StartBaseLine.Y) * scale
                         - em * font.FontFamily.GetCellAscent(font.Style) / font.FontFamily.GetEmHeight(font.Style), StringFormat.GenericTypographic);
