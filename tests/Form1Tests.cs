@@ -37,7 +37,7 @@ public class Form1Tests
             if (dialog == null) return;
             if (next == fills.Length - 1) timer.Stop();
             fills[next++](dialog);
-            dialog.BeginInvoke(new Action(((IButtonControl)dialog.AcceptButton).PerformClick));
+            dialog.BeginInvoke(new Action(dialog.AcceptButton.PerformClick));
         };
         timer.Start();
     }

@@ -28,7 +28,7 @@ namespace WindowsApplication1.My {
         }
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         protected override void OnCreateMainForm() {
-            this.MainForm = ((global::System.Windows.Forms.Form)(global::WindowsApplication1.My.MyProject.Forms.Form1));
+            this.MainForm = global::WindowsApplication1.My.MyProject.Forms.Form1;
         }
     }
 }
